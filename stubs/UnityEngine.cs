@@ -1,10 +1,13 @@
-// Stands in for the Unity engine, with just the members that the scripts call.
+// Stands in for the Unity engine, with just the members the scripts call.
 using System;
 using N = System.Numerics;
 
 namespace UnityEngine
 {
-	public class MonoBehaviour { public Transform transform = new Transform (); }
+	public class MonoBehaviour
+	{
+		public Transform transform = new Transform ();
+	}
 
 	public class Transform
 	{
