@@ -15,7 +15,7 @@ public class SinusRotator : MonoBehaviour
 		
 		// Do the rotation
 		Vector3 angles = transform.localEulerAngles;
-		transform.localEulerAngles = angles = new Vector3(angles.x, angle-90, angles.z);
+		transform.localEulerAngles = new Vector3(angles.x, angle-90, angles.z);
 	}
 	
 	
